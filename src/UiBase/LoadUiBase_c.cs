@@ -12,6 +12,14 @@ namespace UiBase
         private static bool preJitStarted;
 
         /// <summary>
+        /// The host creates this class; creating it starts the warm-up.
+        /// </summary>
+        public LoadUiBase_c()
+        {
+            preJITAssembly();
+        }
+
+        /// <summary>
         /// Compiles methods of sldcoreu and the assemblies it references ahead of first use, so the
         /// UI avoids JIT pauses later.
         /// </summary>
