@@ -50,7 +50,10 @@ namespace UiBase.Tests
         public void SaveWritesTheUserSettingsFile()
         {
             string path = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
-            File.Delete(path);
+            if (File.Exists(path))
+            {
+                File.Delete(path);
+            }
             settings.SetInt("SavedWidth", 42);
             settings.Save();
 
