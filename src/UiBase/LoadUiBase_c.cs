@@ -38,26 +38,26 @@ namespace UiBase
                     try
                     {
                         // Collect the referenced assemblies as well as sldcoreu itself.
-                        var finder = System.Reflection.Assembly.Load("sldcoreu");
-                        List<System.Reflection.AssemblyName> toLoad = new List<System.Reflection.AssemblyName>(finder.GetReferencedAssemblies());
-                        toLoad.Add(finder.GetName());
-                        foreach (var unLoaded in toLoad)
+                        var sldcoreu = System.Reflection.Assembly.Load("sldcoreu");
+                        List<System.Reflection.AssemblyName> toLoad = new List<System.Reflection.AssemblyName>(sldcoreu.GetReferencedAssemblies());
+                        toLoad.Add(sldcoreu.GetName());
+                        foreach (var assemblyName in toLoad)
                         {
-                            foreach (var loadedType in System.Reflection.Assembly.Load(unLoaded).GetTypes())
+                            foreach (var loadedType in System.Reflection.Assembly.Load(assemblyName).GetTypes())
                             {
                                 // exclude types whose methods can't be compiled as they stand.
                                 if (!loadedType.IsInterface && !loadedType.IsGenericTypeDefinition)
                                 {
                                     // DeclaredOnly keeps inherited methods from being prepared
                                     // again for each derived type.
-                                    foreach (var aTestedMethod in loadedType.GetMethods(System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                                    foreach (var method in loadedType.GetMethods(System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
                                     {
                                         // Abstract methods have no body, and open generic methods
                                         // need concrete type arguments before PrepareMethod can
                                         // compile them.
-                                        if (!aTestedMethod.IsAbstract && !aTestedMethod.IsGenericMethodDefinition && !aTestedMethod.ContainsGenericParameters )
+                                        if (!method.IsAbstract && !method.IsGenericMethodDefinition && !method.ContainsGenericParameters )
                                         {
-                                            System.Runtime.CompilerServices.RuntimeHelpers.PrepareMethod(aTestedMethod.MethodHandle);
+                                            System.Runtime.CompilerServices.RuntimeHelpers.PrepareMethod(method.MethodHandle);
                                         }
                                     }
                                 }
