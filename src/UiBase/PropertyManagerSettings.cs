@@ -129,12 +129,10 @@ namespace UiBase {
         }
         public double GetDouble(string propertyName) {
             if (this.Properties[propertyName] == null) {
-                // The typed local makes the boxed default a double. A literal 0 would box an int,
-                // and the double cast below would then fail.
-                double dummy = 0.0D;
                 // A name read before it was ever set returns 0.0, not DoubleStarter's default of
-                // 1.1.
-                AddProperty(new global::System.Configuration.SettingsProperty(this.Properties["DoubleStarter"]), propertyName, dummy);
+                // 1.1. The 0.0D literal boxes a double; a literal 0 would box an int, and the
+                // double cast below would then fail.
+                AddProperty(new global::System.Configuration.SettingsProperty(this.Properties["DoubleStarter"]), propertyName, 0.0D);
             }
             return (double)(this[propertyName]);
         }
